@@ -15,6 +15,8 @@ namespace Exemplo {
             Mostrar(MensagemTitulo.Informacao, MensagemInformacao.AbrindoChamado);
             Mostrar(MensagemTitulo.Informacao, string.Format(MensagemInformacao.NumeroLimiteRegistros, 500));
             Mostrar(MensagemTitulo.Erro, MensagemDefeito.FalhaAoSerializarJson);
+            Mostrar(MensagemTitulo.Erro, MensagemErro.FalhaAoConectarBancoDados);
+            Mostrar(MensagemTitulo.Confirmacao, MensagemConfirmacao.ConfirmacaoExclusao);
         }
     }
 }

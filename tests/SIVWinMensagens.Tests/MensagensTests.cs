@@ -9,7 +9,9 @@ namespace SIVWinMensagens.Tests {
     public class MensagensTests {
 
         public static IEnumerable<object[]> Classes() {
+            yield return new object[] { typeof(MensagemConfirmacao) };
             yield return new object[] { typeof(MensagemDefeito) };
+            yield return new object[] { typeof(MensagemErro) };
             yield return new object[] { typeof(MensagemInformacao) };
             yield return new object[] { typeof(MensagemTitulo) };
         }
