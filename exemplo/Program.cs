@@ -16,6 +16,7 @@ namespace Exemplo {
             Mostrar(MensagemTitulo.Informacao, string.Format(MensagemInformacao.NumeroLimiteRegistros, 500));
             Mostrar(MensagemTitulo.Erro, MensagemDefeito.FalhaAoSerializarJson);
             Mostrar(MensagemTitulo.Erro, MensagemErro.FalhaAoConectarBancoDados);
+            Mostrar(MensagemTitulo.Alerta, string.Format(MensagemAlerta.PortariaVencenraEmXDias, 5));
             Mostrar(MensagemTitulo.Confirmacao, MensagemConfirmacao.ConfirmacaoExclusao);
         }
     }

@@ -9,6 +9,7 @@ namespace SIVWinMensagens.Tests {
     public class MensagensTests {
 
         public static IEnumerable<object[]> Classes() {
+            yield return new object[] { typeof(MensagemAlerta) };
             yield return new object[] { typeof(MensagemConfirmacao) };
             yield return new object[] { typeof(MensagemDefeito) };
             yield return new object[] { typeof(MensagemErro) };
