@@ -626,7 +626,7 @@ namespace SIVWinMensagens {
         }
         
         /// <summary>
-        ///   Pesquisa uma cadeia de caracteres traduzida semelhante a O vídeo secundário {0} não foi localizado no UPLOAD.
+        ///   Pesquisa uma cadeia de caracteres traduzida semelhante a O vídeo primário {0} não foi localizado no UPLOAD.
         /// </summary>
         public static string EmailArquivoVideoPrimarioNaoEncontrado {
             get {

@@ -34,6 +34,8 @@ namespace SIVWinMensagens.Tests {
             Assert.Equal("Abrindo chamado", MensagemInformacao.AbrindoChamado);
             Assert.Equal("Número máximo de registros em uma consulta excedeu '500'",
                 string.Format(MensagemInformacao.NumeroLimiteRegistros, 500));
+            Assert.Equal("O vídeo primário v1.mp4 não foi localizado no UPLOAD",
+                string.Format(MensagemInformacao.EmailArquivoVideoPrimarioNaoEncontrado, "v1.mp4"));
         }
 
         [Fact]
